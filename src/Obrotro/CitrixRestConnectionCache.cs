@@ -272,7 +272,7 @@ namespace XenAdmin.Obrotro
                 foreach (var realHost in realHosts)
                 {
                     //VMs on real hosts
-                    var vmUuids = CitrixHelpers.GetVmUuids(realHost);
+                    var vmUuids = ObrotroHelpers.GetVmUuids(realHost);
 
                     vmAndHosts.Add(new VmAndHost()
                     {

@@ -13,20 +13,20 @@ namespace XenAdmin.Obrotro
     {
         private static readonly ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod()?.DeclaringType);
         /// <summary>
-        /// Filters sessions by resolving MachineId to ObrotroMachine and comparing VmUuid.
+        /// Filters sessions by resolving MachineId to CitrixMachine and comparing VmUuid.
         /// </summary>
-        public static List<ObrotroSession> GetFilteredSessions(List<ObrotroSession> sessions, Host host)
+        public static List<CitrixSession> GetFilteredSessions(List<CitrixSession> sessions, Host host)
         {
             // Wraps the host so single-host and multi-host filtering share one path.
             return GetFilteredSessions(sessions, new List<Host> { host });
         }
 
         /// <summary>
-        /// Filters sessions by resolving MachineId to ObrotroMachine and comparing VmUuid across multiple hosts.
+        /// Filters sessions by resolving MachineId to CitrixMachine and comparing VmUuid across multiple hosts.
         /// </summary>
-        public static List<ObrotroSession> GetFilteredSessions(List<ObrotroSession> sessions, List<Host> hosts)
+        public static List<CitrixSession> GetFilteredSessions(List<CitrixSession> sessions, List<Host> hosts)
         {
-            var filtered = new List<ObrotroSession>();
+            var filtered = new List<CitrixSession>();
 
             // Returns a new empty list here, never the input instance.
             if (sessions.Count == 0 || hosts.Count == 0)
@@ -45,7 +45,7 @@ namespace XenAdmin.Obrotro
             foreach (var session in sessions)
             {
                 // Sessions whose MachineId does not resolve to a cached machine are dropped.
-                var machine = session.Connection.Resolve<ObrotroMachine>(session.MachineId);
+                var machine = session.Connection.Resolve<CitrixMachine>(session.MachineId);
 
                 if (machine != null && vmUuids.Contains(machine.VmUuid))
                     filtered.Add(session);
@@ -58,9 +58,9 @@ namespace XenAdmin.Obrotro
         /// Filters machine catalogs by getting machines from the first catalog's connection,
         /// matching their VmUuid against the host, and comparing MachineCatalogId.
         /// </summary>
-        public static List<ObrotroMachineCatalog> GetFilteredMachineCatalogs(List<ObrotroMachineCatalog> catalogs, Host host)
+        public static List<CitrixMachineCatalog> GetFilteredMachineCatalogs(List<CitrixMachineCatalog> catalogs, Host host)
         {
-            var filtered = new List<ObrotroMachineCatalog>();
+            var filtered = new List<CitrixMachineCatalog>();
 
             if (catalogs.Count == 0)
             {
@@ -102,9 +102,9 @@ namespace XenAdmin.Obrotro
         /// Filters delivery groups by getting machines from the first delivery group's connection,
         /// matching their VmUuid against the host, and comparing DeliveryGroupId.
         /// </summary>
-        public static List<ObrotroDeliveryGroup> GetFilteredDeliveryGroups(List<ObrotroDeliveryGroup> deliveryGroups, Host host)
+        public static List<CitrixDeliveryGroup> GetFilteredDeliveryGroups(List<CitrixDeliveryGroup> deliveryGroups, Host host)
         {
-            var filtered = new List<ObrotroDeliveryGroup>();
+            var filtered = new List<CitrixDeliveryGroup>();
 
             if (deliveryGroups.Count == 0)
             {
@@ -141,7 +141,7 @@ namespace XenAdmin.Obrotro
         /// <summary>
         /// Filters machines by comparing their VmUuid against the host.
         /// </summary>
-        public static List<ObrotroMachine> GetFilteredMachines(List<ObrotroMachine> machines, Host host)
+        public static List<CitrixMachine> GetFilteredMachines(List<CitrixMachine> machines, Host host)
         {
             // Unlike the other filters, this returns the caller's own list, so changing the result
             // changes the input.
