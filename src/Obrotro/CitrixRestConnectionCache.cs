@@ -254,14 +254,9 @@ namespace XenAdmin.Obrotro
                     allHostsInPool.Add(h.uuid);
                 }
 
-                // When any connected pool has no coordinator in its cache, the whole site is
-                // reported with no machines and no matching hosts, even if other pools were
-                // already mapped.
+                // A pool with no coordinator in its cache is skipped; the other pools still map.
                 if (coordinator == null)
-                {
-                    matchingHostUuid = new HashSet<string>();
-                    return new ChangeableList<CitrixMachine>();
-                }
+                    continue;
 
                 // Only real VMs count, so templates and similar entries never land on the
                 // coordinator.
