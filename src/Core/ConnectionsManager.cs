@@ -6,17 +6,10 @@ namespace XenAdmin.Core
     public static class ConnectionsManager
     {
         /// <summary>
-        /// The registered pool connections. Lock it while changing it.
+        /// The registered pool connections.
         /// </summary>
         public static readonly List<XenConnection> XenConnections = new List<XenConnection>();
 
-        public static List<XenConnection> XenConnectionsCopy
-        {
-            get
-            {
-                lock (XenConnections)
-                    return new List<XenConnection>(XenConnections);
-            }
-        }
+        public static List<XenConnection> XenConnectionsCopy => new List<XenConnection>(XenConnections);
     }
 }

@@ -20,30 +20,22 @@ namespace XenCenterLib
 
             var e = new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null);
             if (queueEvent)
-            {
-                lock (queuedEvents)
-                    queuedEvents.Add(e);
-            }
+                queuedEvents.Add(e);
             else
                 CollectionChanged?.Invoke(this, e);
         }
 
         public void FireQueuedEvents()
         {
-            List<CollectionChangeEventArgs> events;
-            lock (queuedEvents)
-            {
-                events = new List<CollectionChangeEventArgs>(queuedEvents);
-                queuedEvents.Clear();
-            }
+            var events = new List<CollectionChangeEventArgs>(queuedEvents);
+            queuedEvents.Clear();
             foreach (var e in events)
                 CollectionChanged?.Invoke(this, e);
         }
 
         public void ClearEventQueue()
         {
-            lock (queuedEvents)
-                queuedEvents.Clear();
+            queuedEvents.Clear();
         }
     }
 }
