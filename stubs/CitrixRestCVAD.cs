@@ -62,11 +62,8 @@ namespace CitrixRestCVAD.Api
 {
     public class ApiException : Exception
     {
-        public int ErrorCode { get; }
-
-        public ApiException(int errorCode, string message) : base(message)
+        public ApiException(string message) : base(message)
         {
-            ErrorCode = errorCode;
         }
     }
 
@@ -111,21 +108,19 @@ namespace CitrixRestCVAD.Api
         {
             lock (Customers)
             {
-                if (customerId != null && Customers.TryGetValue(customerId, out var customer))
+                if (Customers.TryGetValue(customerId, out var customer))
                     return customer;
             }
-            throw new ApiException(404, $"Customer '{customerId}' not found");
+            throw new ApiException($"Customer '{customerId}' not found");
         }
 
         internal static CollectionModel<T> Page<T>(string customerId, string siteId, Func<CvadSite, List<T>> list, string continuationToken)
         {
             var customer = Find(customerId);
             var site = customer.Sites.FirstOrDefault(s => s.Site.Id == siteId)
-                ?? throw new ApiException(404, $"Site '{siteId}' not found");
+                ?? throw new ApiException($"Site '{siteId}' not found");
             var items = list(site);
-            int start = 0;
-            if (continuationToken != null && (!int.TryParse(continuationToken, out start) || start < 0 || start > items.Count))
-                throw new ApiException(400, $"Invalid continuation token '{continuationToken}'");
+            int start = continuationToken == null ? 0 : int.Parse(continuationToken);
             int end = Math.Min(start + customer.PageSize, items.Count);
             return new CollectionModel<T>
             {
