@@ -89,10 +89,10 @@ namespace XenAdmin.Obrotro
                     var sessions = GetCitrixSessions(site, sessionClient);
 
                     //Get Machines
-                    var machines = GetCitrixMachines(site, machineClient, sessions, out var matchingHostUuid);
+                    var machines = GetCitrixMachines(site, machineClient, sessions, out var matchingHostUuids);
 
                     //Update the site with the matching hosts and sessions
-                    site.HostUuids = matchingHostUuid.ToList();
+                    site.HostUuids = matchingHostUuids.ToList();
                     site.SessionIds = sessions.Select(s => s.Id).ToList();
 
                     citrixMachineCatalogs.AddRange(machineCatalogs);
@@ -223,9 +223,9 @@ namespace XenAdmin.Obrotro
         }
 
         ChangeableList<CitrixMachine> GetCitrixMachines(CitrixSite site, MachinesAPIsApi client,
-            List<CitrixSession> sessions, out HashSet<string> matchingHostUuid)
+            List<CitrixSession> sessions, out HashSet<string> matchingHostUuids)
         {
-            var xenConnections = new HashSet<string>();
+            var siteHostUuids = new HashSet<string>();
             string continuationToken = null;
             // Sessions without a MachineId are grouped under the "UNKNOWN" key so ToDictionary
             // never sees a null key.
@@ -240,7 +240,7 @@ namespace XenAdmin.Obrotro
                 if (!c.IsConnected)
                     continue;
 
-                var realHosts = new List<Host>();
+                var nonCoordinatorHosts = new List<Host>();
                 Host coordinator = null;
                 var allHostsInPool = new HashSet<string>();
 
@@ -249,7 +249,7 @@ namespace XenAdmin.Obrotro
                     if (h.IsCoordinator())
                         coordinator = h;
                     else
-                        realHosts.Add(h);
+                        nonCoordinatorHosts.Add(h);
 
                     allHostsInPool.Add(h.uuid);
                 }
@@ -264,14 +264,14 @@ namespace XenAdmin.Obrotro
 
                 var vmAndHosts = new List<VmAndHost>();
 
-                foreach (var realHost in realHosts)
+                foreach (var host in nonCoordinatorHosts)
                 {
-                    //VMs on real hosts
-                    var vmUuids = ObrotroHelpers.GetVmUuids(realHost);
+                    //VMs on non-coordinator hosts
+                    var vmUuids = ObrotroHelpers.GetVmUuids(host);
 
                     vmAndHosts.Add(new VmAndHost()
                     {
-                        HostUuid = realHost.uuid,
+                        HostUuid = host.uuid,
                         VmUuids = vmUuids,
                     });
 
@@ -311,15 +311,15 @@ namespace XenAdmin.Obrotro
 
                     foreach (var mapping in vmsToHostsMappingsPerPool)
                     {
-                        foreach (var m2h in mapping.VmAndHostMappings)
+                        foreach (var vmAndHost in mapping.VmAndHostMappings)
                         {
                             // A machine with no match is still added; it simply contributes no
                             // hosts. Hosting is dereferenced without a null check.
-                            if (m2h.VmUuids.Contains(m.Hosting.HostedMachineId))
+                            if (vmAndHost.VmUuids.Contains(m.Hosting.HostedMachineId))
                             {
                                 // A match records every host in the pool, not only the one running
                                 // the VM, so the site's HostUuids covers whole pools.
-                                xenConnections.UnionWith(mapping.AllHostsInPool); // track hosts
+                                siteHostUuids.UnionWith(mapping.AllHostsInPool); // track hosts
                                 found = true;
                                 break; // stop searching this pool
                             }
@@ -340,7 +340,7 @@ namespace XenAdmin.Obrotro
             while (continuationToken != null);
 
 
-            matchingHostUuid = xenConnections;
+            matchingHostUuids = siteHostUuids;
             return citrixMachines;
         }
 
@@ -349,13 +349,13 @@ namespace XenAdmin.Obrotro
             var citrixSessionIds = new List<string>();
             // Sessions are looked up by the machine's Id first and only then by its Uid, so a
             // session keyed by Uid is used only when nothing matches the Id.
-            if (sessionsDictionary.TryGetValue(m.Id, out var sess))
+            if (sessionsDictionary.TryGetValue(m.Id, out var sessionsOfId))
             {
-                citrixSessionIds = sess.Select(s => s.Id).ToList();
+                citrixSessionIds = sessionsOfId.Select(s => s.Id).ToList();
             }
-            else if (sessionsDictionary.TryGetValue(m.Uid?.ToString() ?? string.Empty, out var sess1))
+            else if (sessionsDictionary.TryGetValue(m.Uid?.ToString() ?? string.Empty, out var sessionsOfUid))
             {
-                citrixSessionIds = sess1.Select(s => s.Id).ToList();
+                citrixSessionIds = sessionsOfUid.Select(s => s.Id).ToList();
             }
 
             return citrixSessionIds;
