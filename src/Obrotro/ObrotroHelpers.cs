@@ -38,8 +38,7 @@ namespace XenAdmin.Obrotro
 
             foreach (var host in hosts)
             {
-                var uuids = GetVmUuids(host);
-                vmUuids.UnionWith(uuids);
+                vmUuids.UnionWith(GetVmUuids(host));
             }
 
             foreach (var session in sessions)
@@ -85,16 +84,12 @@ namespace XenAdmin.Obrotro
             // host, two in catalog A and one with none, give the ids [A].
             var catalogIds = machines
                 .Where(m => vmUuids.Contains(m.VmUuid))
-                .Select(c => c.MachineCatalogId)
+                .Select(m => m.MachineCatalogId)
                 .Where(id => id != null)
                 .Distinct()
                 .ToList();
 
-            var filteredCatalogs = catalogs
-                .Where(cmc => catalogIds.Contains(cmc.Id))
-                .ToList();
-
-            filtered.AddRange(filteredCatalogs);
+            filtered.AddRange(catalogs.Where(cmc => catalogIds.Contains(cmc.Id)));
             return filtered;
         }
 
@@ -125,16 +120,12 @@ namespace XenAdmin.Obrotro
 
             var deliveryGroupIds = machines
                 .Where(m => vmUuids.Contains(m.VmUuid))
-                .Select(c => c.DeliveryGroupId)
+                .Select(m => m.DeliveryGroupId)
                 .Where(id => id != null)
                 .Distinct()
                 .ToList();
 
-            var filteredDeliveryGroups = deliveryGroups
-                .Where(cdg => deliveryGroupIds.Contains(cdg.Id))
-                .ToList();
-
-            filtered.AddRange(filteredDeliveryGroups);
+            filtered.AddRange(deliveryGroups.Where(cdg => deliveryGroupIds.Contains(cdg.Id)));
             return filtered;
         }
 
@@ -156,11 +147,9 @@ namespace XenAdmin.Obrotro
             var vmUuids = GetVmUuids(host);
 
             // Filter machines whose VmUuid matches any of the host's running VMs
-            var filtered = machines
+            return machines
                 .Where(m => !string.IsNullOrEmpty(m.VmUuid) && vmUuids.Contains(m.VmUuid))
                 .ToList();
-
-            return filtered;
         }
 
         /// <summary>
@@ -176,8 +165,7 @@ namespace XenAdmin.Obrotro
                 Log.Info("No running VMs found on the host.");
                 return new List<string>();
             }
-            var vmUuids = vmRecords.Select(vm => vm.uuid).ToList();
-            return vmUuids;
+            return vmRecords.Select(vm => vm.uuid).ToList();
         }
     }
 }
